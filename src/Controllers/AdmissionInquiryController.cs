@@ -70,11 +70,12 @@ namespace SMS.Controllers
         {
             if (photo == null)
                 return;
-            if (!new[] { ".jpg", ".jpeg", ".png", ".gif" }.Contains(Path.GetExtension(photo.FileName).ToLowerInvariant()))
+            var extension = Path.GetExtension(photo.FileName);
+            if (!new[] { ".jpg", ".jpeg", ".png", ".gif" }.Contains(extension.ToLowerInvariant()))
                 throw new HttpException(400, EnglishBO.Student_Photo + ": .jpg, .jpeg, .png or .gif");
             var folder = Server.MapPath("~/Images/UploadImages/student_photo/");
             Directory.CreateDirectory(folder);
-            inquiry.student_photo = inquiry.ref_id + Path.GetExtension(photo.FileName);
+            inquiry.student_photo = inquiry.ref_id + extension;
             photo.SaveAs(Path.Combine(folder, inquiry.student_photo));
         }
     }
